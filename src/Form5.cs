@@ -1,7 +1,7 @@
 namespace WindowsApplication1
 {
 	/// <summary>
-	/// The page after Form4. Its own explanation is not in this code.
+	/// The page after Form4. Loading it closes Form4; its own explanation is not in this code.
 	/// </summary>
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public class Form5 : global::System.Windows.Forms.Form
@@ -11,6 +11,7 @@ namespace WindowsApplication1
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		public Form5()
 		{
+			Load += new global::System.EventHandler(Form5_Load);
 			InitializeComponent();
 		}
 
@@ -44,6 +45,11 @@ namespace WindowsApplication1
 			Name = "Form5";
 			Text = "Form5";
 			ResumeLayout(false);
+		}
+
+		private void Form5_Load(object sender, global::System.EventArgs e)
+		{
+			WindowsApplication1.My.MyProject.Forms.Form4.Close();
 		}
 	}
 }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Drawing;
+using System.Windows.Forms;
 using WindowsApplication1.My;
 using Xunit;
 
@@ -28,6 +30,60 @@ namespace WindowsApplication1.Tests
 			{
 				form.Close();
 			}
+		}
+
+		[Fact]
+		public void EachPageClosesTheOneBeforeAndTheLastEndsTheRun()
+		{
+			var seen = new List<string>();
+			Form form3 = null, form4 = null;
+			int step = 0;
+			var timer = new Timer { Interval = 300 };
+			timer.Tick += (sender, e) =>
+			{
+				switch (step++)
+				{
+					case 0:
+						form3 = MyProject.Forms.Form3;
+						seen.Add("Form3 shown: " + form3.Visible);
+						MyProject.Forms.Form3.Button1.PerformClick();
+						break;
+					case 1:
+						form4 = MyProject.Forms.Form4;
+						seen.Add("Form4 shown: " + form4.Visible + ", Form3 closed: " + form3.IsDisposed);
+						MyProject.Forms.Form4.Button1.PerformClick();
+						break;
+					case 2:
+						seen.Add("Form5 shown: " + MyProject.Forms.Form5.Visible + ", Form4 closed: " + form4.IsDisposed);
+						MyProject.Forms.Form5.Close();
+						break;
+					default:
+						// The run goes on after its last page closed: end it, so that the test fails.
+						timer.Stop();
+						Application.ExitThread();
+						break;
+				}
+			};
+			timer.Start();
+
+			new MyApplication().Run(new string[0]);
+			timer.Stop();
+
+			Assert.Equal(new[] { "Form3 shown: True", "Form4 shown: True, Form3 closed: True", "Form5 shown: True, Form4 closed: True" }, seen);
+			Assert.Equal(3, step);
+		}
+
+		[Fact]
+		public void APageThatWasClosedIsMadeAnew()
+		{
+			var first = MyProject.Forms.Form5;
+			Assert.Same(first, MyProject.Forms.Form5);
+			first.Show();
+			first.Close();
+
+			var second = MyProject.Forms.Form5;
+			Assert.NotSame(first, second);
+			Assert.False(second.IsDisposed);
 		}
 	}
 }
