@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace WindowsApplication1
 {
 	/// <summary>
@@ -73,7 +71,7 @@ namespace WindowsApplication1
 			// Label3
 			// 
 			Label3.AutoSize = true;
-			Label3.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label3.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 128);
 			Label3.Location = new global::System.Drawing.Point(194, 414);
 			Label3.Name = "Label3";
 			Label3.Size = new global::System.Drawing.Size(0, 27);
@@ -82,7 +80,7 @@ namespace WindowsApplication1
 			// Label2
 			// 
 			Label2.AutoSize = true;
-			Label2.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label2.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 128);
 			Label2.Location = new global::System.Drawing.Point(83, 67);
 			Label2.Name = "Label2";
 			Label2.Size = new global::System.Drawing.Size(888, 27);
@@ -91,7 +89,7 @@ namespace WindowsApplication1
 			// 
 			// Button1
 			// 
-			Button1.Font = new global::System.Drawing.Font("MS UI Gothic", 36F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Button1.Font = new global::System.Drawing.Font("MS UI Gothic", 36F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 128);
 			Button1.Location = new global::System.Drawing.Point(816, 368);
 			Button1.Name = "Button1";
 			Button1.Size = new global::System.Drawing.Size(178, 83);
@@ -101,7 +99,7 @@ namespace WindowsApplication1
 			// 
 			// TextBox5
 			// 
-			TextBox5.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			TextBox5.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 128);
 			TextBox5.Location = new global::System.Drawing.Point(696, 158);
 			TextBox5.Multiline = true;
 			TextBox5.Name = "TextBox5";
@@ -111,7 +109,7 @@ namespace WindowsApplication1
 			// 
 			// TextBox4
 			// 
-			TextBox4.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			TextBox4.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 128);
 			TextBox4.Location = new global::System.Drawing.Point(396, 176);
 			TextBox4.Name = "TextBox4";
 			TextBox4.Size = new global::System.Drawing.Size(39, 34);
@@ -120,7 +118,7 @@ namespace WindowsApplication1
 			// 
 			// TextBox3
 			// 
-			TextBox3.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			TextBox3.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 128);
 			TextBox3.Location = new global::System.Drawing.Point(488, 275);
 			TextBox3.Multiline = true;
 			TextBox3.Name = "TextBox3";
@@ -139,7 +137,7 @@ namespace WindowsApplication1
 			// 
 			// TextBox2
 			// 
-			TextBox2.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			TextBox2.Font = new global::System.Drawing.Font("MS UI Gothic", 20.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 128);
 			TextBox2.Location = new global::System.Drawing.Point(46, 275);
 			TextBox2.Multiline = true;
 			TextBox2.Name = "TextBox2";
